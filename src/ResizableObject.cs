@@ -8,7 +8,7 @@ public class ResizableObject : MonoBehaviour
 	// Use this for initialization
 	public virtual void Start ()
 	{
-		SpriteRenderer sprite = GetComponent(typeof(SpriteRenderer)) as SpriteRenderer;
+		SpriteRenderer sprite = GetComponent<SpriteRenderer>();
 		if (sprite == null)
 			return;
 

@@ -1,5 +1,4 @@
 // A stand-in for the Unity engine, with only what src/ResizableObject.cs uses.
-using System;
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -36,9 +35,9 @@ namespace UnityEngine
 		public Transform transform = new Transform();
 		public List<Component> components = new List<Component>();
 
-		public Component GetComponent (Type type)
+		public T GetComponent<T> () where T : Component
 		{
-			return components.Find(type.IsInstanceOfType);
+			return components.Find(component => component is T) as T;
 		}
 	}
 
